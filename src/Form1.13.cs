@@ -10,6 +10,20 @@ namespace IRTU
     public partial class Form1 : Form
     {
         /// <summary>
+        /// The protocol of a channel, as SocketPortParam.PortType stores it.
+        /// </summary>
+        public enum PortType
+        {
+            HTTP = 0,
+            Socket = 1,
+            MQTT = 2,
+            OneNet = 3,
+            AliYun = 4,
+            BdIot = 5,
+            TxIot = 6
+        }
+
+        /// <summary>
         /// Per-channel settings held as separate arrays. Nothing here ties their lengths together,
         /// so an index valid in one array must be checked against the others.
         /// </summary>

@@ -1,5 +1,3 @@
-using BasicData;
-using LogManager;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;

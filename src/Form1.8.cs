@@ -603,21 +603,21 @@ namespace IRTU
                                     jsonRootobject.conf[i] = new object[13];
                                     jsonRootobject.conf[i][0] = "onenet";
                                     jsonRootobject.conf[i][1] = "MQTT";
-                                    OneNetMQTTParm tmpMQTT = socketPort.OneNets[i].OneNetMQTTParm;                                                               
+                                    OneNetMQTTParm tmpOneNetMQTT = socketPort.OneNets[i].OneNetMQTTParm;                                                               
                                     // Unlike most other channel types, keepalive, send interval
                                     // and port are copied as they are, with no integer conversion
                                     // and no fallback value.
-                                    jsonRootobject.conf[i][2] = tmpMQTT.KeepAlive;                          //心跳间隔
-                                    jsonRootobject.conf[i][3] = tmpMQTT.TaskTimer;                          //数据发送间隔
-                                    jsonRootobject.conf[i][4] = tmpMQTT.Address;                            //服务器地址
-                                    jsonRootobject.conf[i][5] = tmpMQTT.Port;                               //服务器端口
-                                    jsonRootobject.conf[i][6] = tmpMQTT.Code;                               //APIKEY
-                                    jsonRootobject.conf[i][7] = tmpMQTT.Pid;                                //产品ID
-                                    jsonRootobject.conf[i][8] = Convert.ToInt32(tmpMQTT.Mode);              //上发数据格式             
-                                    jsonRootobject.conf[i][9] = Convert.ToInt32(tmpMQTT.CleanSession);      //清理会话
-                                    jsonRootobject.conf[i][10] = Convert.ToInt32(tmpMQTT.Qos);              //服务质量QoS
-                                    jsonRootobject.conf[i][11] = Convert.ToInt32(tmpMQTT.Retain);           //保留消息retain
-                                    jsonRootobject.conf[i][12] = Convert.ToInt32(tmpMQTT.Uid);              //Socket ID
+                                    jsonRootobject.conf[i][2] = tmpOneNetMQTT.KeepAlive;                          //心跳间隔
+                                    jsonRootobject.conf[i][3] = tmpOneNetMQTT.TaskTimer;                          //数据发送间隔
+                                    jsonRootobject.conf[i][4] = tmpOneNetMQTT.Address;                            //服务器地址
+                                    jsonRootobject.conf[i][5] = tmpOneNetMQTT.Port;                               //服务器端口
+                                    jsonRootobject.conf[i][6] = tmpOneNetMQTT.Code;                               //APIKEY
+                                    jsonRootobject.conf[i][7] = tmpOneNetMQTT.Pid;                                //产品ID
+                                    jsonRootobject.conf[i][8] = Convert.ToInt32(tmpOneNetMQTT.Mode);              //上发数据格式             
+                                    jsonRootobject.conf[i][9] = Convert.ToInt32(tmpOneNetMQTT.CleanSession);      //清理会话
+                                    jsonRootobject.conf[i][10] = Convert.ToInt32(tmpOneNetMQTT.Qos);              //服务质量QoS
+                                    jsonRootobject.conf[i][11] = Convert.ToInt32(tmpOneNetMQTT.Retain);           //保留消息retain
+                                    jsonRootobject.conf[i][12] = Convert.ToInt32(tmpOneNetMQTT.Uid);              //Socket ID
 
                                     break;
                                 case "MODBUS"://OneNET MODBUS协议

@@ -1,0 +1,82 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace IRTU.Tests
+{
+    /// <summary>
+    /// One main window for a test class, built and shown as the program does.
+    /// </summary>
+    public class FormFixture : IDisposable
+    {
+        public readonly Form1 Form = FormHelper.Open();
+
+        public void Dispose()
+        {
+            Form.Close();
+            Form.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// Reaches Form1's private controls and handlers, and answers the message boxes a handler shows.
+    /// </summary>
+    public static class FormHelper
+    {
+        private const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        public static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, Any).GetValue(form);
+        }
+
+        public static void Invoke(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, Any).Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Runs the handler and closes each message box it shows; gives the boxes' texts.
+        /// </summary>
+        public static List<string> Click(Form form, string handler, DialogResult answer = DialogResult.OK)
+        {
+            var texts = new List<string>();
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (open == form) continue;
+                    texts.Add(string.Join(" ", open.Controls.Cast<Control>().Select(c => c.Text)));
+                    open.DialogResult = answer;
+                    open.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                Invoke(form, handler);
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            Application.DoEvents();
+            return texts;
+        }
+
+        public static Form1 Open()
+        {
+            var form = new Form1();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+    }
+}
