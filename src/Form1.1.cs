@@ -619,6 +619,7 @@ namespace IRTU
             this.tltxtStopbit = new System.Windows.Forms.ToolStripTextBox();
             this.tscobStopbit = new System.Windows.Forms.ToolStripComboBox();
             this.serialPort = new System.IO.Ports.SerialPort(this.components);
+            this.serialPort.Encoding = System.Text.Encoding.UTF8;
             this.tsbntOpenSerailPort = new System.Windows.Forms.ToolStripButton();
             this.tsvntReadData = new System.Windows.Forms.ToolStripButton();
             this.txtRegOrderAfter = new System.Windows.Forms.TextBox();

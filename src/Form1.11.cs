@@ -265,7 +265,7 @@ namespace IRTU
             this.rdoAliRetain1.TabIndex = 2;
             this.rdoAliRetain1.Text = "1";
             this.rdoAliRetain1.UseVisualStyleBackColor = true;
-            this.rdoAliRetain1.CheckedChanged += new EventHandler(this.RdoAliRetain1_CheckedChanged);
+            this.rdoAliCleanSession1.CheckedChanged += new EventHandler(this.RdoAliRetain1_CheckedChanged);
             this.rdoAliRetain0.AutoSize = true;
             this.rdoAliRetain0.Checked = true;
             this.rdoAliRetain0.Location = new System.Drawing.Point(0xa5, 5);

@@ -675,7 +675,7 @@ namespace IRTU
                     rdoPublicNetwork.Checked = true;
                     txtAPNName.Text = root.apn[0];
                     txtAPNUserName.Text = root.apn[1];
-                    txtAPNUserName.Text = root.apn[2];
+                    txtAPNPwd.Text = root.apn[2];
                 }
             }
             catch (Exception)
@@ -706,7 +706,7 @@ namespace IRTU
                     }
                     txtAPNName.Text = root.auth[1];
                     txtAPNUserName.Text = root.auth[2];
-                    txtAPNUserName.Text = root.auth[3];
+                    txtAPNPwd.Text = root.auth[3];
                 }
             }
             catch (Exception)
@@ -763,6 +763,7 @@ namespace IRTU
                     switch (ParmList[0])
                     {
                         case "http":
+                            socketPort.PortType[i] = (int) PortType.HTTP;
                             socketPort.HTTPs[i] = new HTTPParm
                             {
                                 Uid = ParmList[1],
@@ -782,6 +783,7 @@ namespace IRTU
                             // tcp and udp are both stored under the protocol "socket", and the
                             // transport goes into Sockets[i].Protocol instead.
                             socketPort.Protocols[i] = "socket";
+                            socketPort.PortType[i] = (int) PortType.Socket;
                             // This writes onto the existing Sockets[i] object, so that slot must
                             // already hold an instance. http, mqtt and txiot instead replace their
                             // slot with a new object.
@@ -801,6 +803,7 @@ namespace IRTU
                             break;
                         case "udp":
                             socketPort.Protocols[i] = "socket";
+                            socketPort.PortType[i] = (int) PortType.Socket;
                             socketPort.Sockets[i].Protocol = "udp";
                             socketPort.Sockets[i].SocketUDPParam = new SocketUDPParam
                             {
@@ -815,6 +818,7 @@ namespace IRTU
                             };
                             break;
                         case "mqtt":
+                            socketPort.PortType[i] = (int) PortType.MQTT;
                             socketPort.MQTTs[i]=new MQTTParm 
                             {
                                KeepAlive=ParmList[1],
@@ -836,6 +840,7 @@ namespace IRTU
                             };
                             break;
                         case "onenet":
+                            socketPort.PortType[i] = (int) PortType.OneNet;
                             // For onenet, entry 1 picks the sub-protocol and the parameters start
                             // at index 2. Minimum counts are DTU 10, MQTT 13 and MODBUS 6. An
                             // unknown sub-protocol keeps its name but fills no parameters.
@@ -883,6 +888,7 @@ namespace IRTU
                             }
                             break;
                         case "aliyun":
+                            socketPort.PortType[i] = (int) PortType.AliYun;
                             // The aliyun fields are shifted by two the same way. Minimum counts
                             // are auto 14, otok 13 and omok 14. otok has one field fewer, so its
                             // indexes run one lower from ProductSecret on.
@@ -944,6 +950,7 @@ namespace IRTU
                             }
                             break;
                         case "bdiot":
+                            socketPort.PortType[i] = (int) PortType.BdIot;
                             // bdiot follows the same layout. Minimum counts are datatype 17 and
                             // devicetype 12.
                             socketPort.BaiduYuns[i].Protocol = ParmList[1];
@@ -989,6 +996,7 @@ namespace IRTU
                             }
                             break;
                         case "txiot":
+                            socketPort.PortType[i] = (int) PortType.TxIot;
                             socketPort.Tencents[i] = new TencentParm
                             {
                                 KeepAlive=ParmList[1],

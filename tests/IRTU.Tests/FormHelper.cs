@@ -52,7 +52,7 @@ namespace IRTU.Tests
                 foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (open == form) continue;
-                    texts.Add(string.Join(" ", open.Controls.Cast<Control>().Select(c => c.Text)));
+                    texts.Add(Text(open));
                     open.DialogResult = answer;
                     open.Close();
                 }
@@ -69,6 +69,15 @@ namespace IRTU.Tests
             }
             Application.DoEvents();
             return texts;
+        }
+
+        /// <summary>
+        /// A form's texts: its controls' and, for Mono's message box, the message it draws.
+        /// </summary>
+        private static string Text(Form box)
+        {
+            var drawn = box.GetType().GetFields(Any).Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(box));
+            return string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text).Concat(drawn));
         }
 
         public static Form1 Open()
