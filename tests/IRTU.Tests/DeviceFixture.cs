@@ -18,7 +18,6 @@ namespace IRTU.Tests
         public const string Version = "2.1.5";
         public const string Imei = "861234567890123";
         private const string DevicePty = "/tmp/irtu-test-device";
-        public static readonly string Stubs = FindStubs();
         private readonly Process socat;
         private Process device;
         public readonly Form1 Form;
@@ -33,7 +32,7 @@ namespace IRTU.Tests
 
         public void StartDevice()
         {
-            device = Run("mono", Path.Combine(Stubs, "bin", "Device.exe") + " " + DevicePty + " " + Version + " " + Imei);
+            device = Run("mono", Stub("Device.exe") + " " + DevicePty + " " + Version + " " + Imei);
             Thread.Sleep(1000);
         }
 
@@ -82,20 +81,6 @@ namespace IRTU.Tests
                 socat.Kill();
                 socat.WaitForExit();
             }
-        }
-
-        private static Process Run(string file, string args)
-        {
-            var info = new ProcessStartInfo(file, args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
-            info.EnvironmentVariables.Remove("LD_PRELOAD");
-            return Process.Start(info);
-        }
-
-        private static string FindStubs()
-        {
-            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(dir.FullName, "stubs"))) dir = dir.Parent;
-            return Path.Combine(dir.FullName, "stubs");
         }
     }
 }

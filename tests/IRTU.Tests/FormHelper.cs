@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -78,6 +80,22 @@ namespace IRTU.Tests
         {
             var drawn = box.GetType().GetFields(Any).Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(box));
             return string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text).Concat(drawn));
+        }
+
+        /// <summary>Starts a process without the serial-line stand-in, its output kept apart.</summary>
+        public static Process Run(string file, string args)
+        {
+            var info = new ProcessStartInfo(file, args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            info.EnvironmentVariables.Remove("LD_PRELOAD");
+            return Process.Start(info);
+        }
+
+        /// <summary>The path of a built stand-in (stubs/bin).</summary>
+        public static string Stub(string name)
+        {
+            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!Directory.Exists(Path.Combine(dir.FullName, "stubs"))) dir = dir.Parent;
+            return Path.Combine(dir.FullName, "stubs", "bin", name);
         }
 
         public static Form1 Open()
