@@ -9,7 +9,7 @@ stubs/build.sh || exit 1
 pids=()
 trap 'kill "${pids[@]}" 2>/dev/null' EXIT
 if [ -z "$DISPLAY" ]; then
-    Xvfb :98 -screen 0 1280x800x24 >/dev/null 2>&1 &
+    Xvfb :98 -noreset -screen 0 1280x800x24 >/dev/null 2>&1 &
     pids+=($!)
     export DISPLAY=:98
 fi
@@ -17,8 +17,9 @@ exe=src/bin/Debug/net48/IRTU.exe
 served=/tmp/irtu-server
 mkdir -p $served/irtu
 cp $exe $served/irtu/irtu.exe
+cp -r stubs/cloud/file $served/
 printf %s "${UPDATE_VERSION:-$(strings -el $exe | grep -A1 '^Assembly Version$' | tail -1)}" > $served/irtu/irtuver.txt
-mono stubs/bin/Server.exe 18080 $served &
+mono stubs/bin/Server.exe 18080 $served stubs/cloud &
 pids+=($!)
 socat pty,link=/dev/ttyUSB0,raw,echo=0 pty,link=/tmp/irtu-device,raw,echo=0 &
 pids+=($!)

@@ -767,6 +767,49 @@ namespace IRTU
         }
 
         /// <summary>
+        /// 号码在uid表中的位置：各列表的号码按出现顺序去重后组成uid表
+        /// </summary>
+        /// <param name="lists">号码列表</param>
+        /// <param name="k">第k个列表</param>
+        /// <param name="i">列表中第i个号码</param>
+        /// <returns></returns>
+        public static int checkUidTable(List<List<int>> lists, int k, int i)
+        {
+            List<int> table = new List<int>();
+            foreach (List<int> list in lists)
+            {
+                foreach (int item in list)
+                {
+                    if (!table.Contains(item)) table.Add(item);
+                }
+            }
+            return table.IndexOf(lists[k][i]);
+        }
+
+        /// <summary>
+        /// 每组预警选中的报警序号
+        /// </summary>
+        /// <returns></returns>
+        public static List<List<int>> getLocationRange()
+        {
+            List<List<int>> lists = new List<List<int>>();
+            foreach (Model.WARNING_INFO warning in Program.WARNING_INFO)
+            {
+                List<int> range = new List<int>();
+                int number;
+                if (int.TryParse(warning.cobDyAdcAlert.Text, out number)) range.Add(number);
+                lists.Add(range);
+            }
+            return lists;
+        }
+
+        /* 网关列表转为请求参数 */
+        public static string getUrlJsonStr(List<Model.WAY_INFO> list)
+        {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(list);
+        }
+
+        /// <summary>
         /// 检查定位相配的电话短信
         /// </summary>
         /// <returns></returns>

@@ -121,5 +121,11 @@ namespace IRTU.Properties {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+
+        internal static string file_upload_record {
+            get {
+                return ResourceManager.GetString("file_upload_record", resourceCulture);
+            }
+        }
     }
 }

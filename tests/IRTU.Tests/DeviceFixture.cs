@@ -24,10 +24,10 @@ namespace IRTU.Tests
 
         public DeviceFixture()
         {
+            Form = Open();
             socat = Run("socat", "pty,link=/dev/ttyUSB0,raw,echo=0 pty,link=" + DevicePty + ",raw,echo=0");
             for (int i = 0; i < 50 && !File.Exists(DevicePty); i++) Thread.Sleep(100);
             StartDevice();
-            Form = Open();
         }
 
         public void StartDevice()
