@@ -1289,7 +1289,7 @@ namespace IRTU
             // rdologDisable
             // 
             this.rdologDisable.AutoSize = true;
-            this.rdologDisable.Location = new System.Drawing.Point(225, 5);
+            this.rdologDisable.Location = new System.Drawing.Point(224, 5);
             this.rdologDisable.Name = "rdologDisable";
             this.rdologDisable.Size = new System.Drawing.Size(59, 16);
             this.rdologDisable.TabIndex = 2;
@@ -1363,7 +1363,7 @@ namespace IRTU
             // rdpPassonDPJ
             // 
             this.rdpPassonDPJ.AutoSize = true;
-            this.rdpPassonDPJ.Location = new System.Drawing.Point(225, 5);
+            this.rdpPassonDPJ.Location = new System.Drawing.Point(224, 5);
             this.rdpPassonDPJ.Name = "rdpPassonDPJ";
             this.rdpPassonDPJ.Size = new System.Drawing.Size(59, 16);
             this.rdpPassonDPJ.TabIndex = 2;
@@ -1438,7 +1438,7 @@ namespace IRTU
             // rdoIMEINoAdd
             // 
             this.rdoIMEINoAdd.AutoSize = true;
-            this.rdoIMEINoAdd.Location = new System.Drawing.Point(225, 5);
+            this.rdoIMEINoAdd.Location = new System.Drawing.Point(224, 5);
             this.rdoIMEINoAdd.Name = "rdoIMEINoAdd";
             this.rdoIMEINoAdd.Size = new System.Drawing.Size(59, 16);
             this.rdoIMEINoAdd.TabIndex = 2;
@@ -1478,7 +1478,7 @@ namespace IRTU
             // rdoNoConvert
             // 
             this.rdoNoConvert.AutoSize = true;
-            this.rdoNoConvert.Location = new System.Drawing.Point(225, 5);
+            this.rdoNoConvert.Location = new System.Drawing.Point(224, 5);
             this.rdoNoConvert.Name = "rdoNoConvert";
             this.rdoNoConvert.Size = new System.Drawing.Size(59, 16);
             this.rdoNoConvert.TabIndex = 2;
@@ -1575,7 +1575,7 @@ namespace IRTU
             // rdoRegHex
             // 
             this.rdoRegHex.AutoSize = true;
-            this.rdoRegHex.Location = new System.Drawing.Point(296, 5);
+            this.rdoRegHex.Location = new System.Drawing.Point(295, 5);
             this.rdoRegHex.Name = "rdoRegHex";
             this.rdoRegHex.Size = new System.Drawing.Size(41, 16);
             this.rdoRegHex.TabIndex = 3;
@@ -1585,7 +1585,7 @@ namespace IRTU
             // rdoBasePingUser
             // 
             this.rdoBasePingUser.AutoSize = true;
-            this.rdoBasePingUser.Location = new System.Drawing.Point(356, 5);
+            this.rdoBasePingUser.Location = new System.Drawing.Point(348, 5);
             this.rdoBasePingUser.Name = "rdoBasePingUser";
             this.rdoBasePingUser.Size = new System.Drawing.Size(59, 16);
             this.rdoBasePingUser.TabIndex = 4;
@@ -1596,7 +1596,7 @@ namespace IRTU
             // rdoBasePingOrder
             // 
             this.rdoBasePingOrder.AutoSize = true;
-            this.rdoBasePingOrder.Location = new System.Drawing.Point(427, 5);
+            this.rdoBasePingOrder.Location = new System.Drawing.Point(419, 5);
             this.rdoBasePingOrder.Name = "rdoBasePingOrder";
             this.rdoBasePingOrder.Size = new System.Drawing.Size(59, 16);
             this.rdoBasePingOrder.TabIndex = 5;
@@ -1725,7 +1725,7 @@ namespace IRTU
             // rdoPwrmodEnergy
             // 
             this.rdoPwrmodEnergy.AutoSize = true;
-            this.rdoPwrmodEnergy.Location = new System.Drawing.Point(225, 5);
+            this.rdoPwrmodEnergy.Location = new System.Drawing.Point(224, 5);
             this.rdoPwrmodEnergy.Name = "rdoPwrmodEnergy";
             this.rdoPwrmodEnergy.Size = new System.Drawing.Size(47, 16);
             this.rdoPwrmodEnergy.TabIndex = 2;
@@ -1799,7 +1799,7 @@ namespace IRTU
             // rdofotaDisable
             // 
             this.rdofotaDisable.AutoSize = true;
-            this.rdofotaDisable.Location = new System.Drawing.Point(225, 5);
+            this.rdofotaDisable.Location = new System.Drawing.Point(224, 5);
             this.rdofotaDisable.Name = "rdofotaDisable";
             this.rdofotaDisable.Size = new System.Drawing.Size(59, 16);
             this.rdofotaDisable.TabIndex = 2;
@@ -1875,7 +1875,7 @@ namespace IRTU
             // rdoUart1Disable
             // 
             this.rdoUart1Disable.AutoSize = true;
-            this.rdoUart1Disable.Location = new System.Drawing.Point(225, 5);
+            this.rdoUart1Disable.Location = new System.Drawing.Point(224, 5);
             this.rdoUart1Disable.Name = "rdoUart1Disable";
             this.rdoUart1Disable.Size = new System.Drawing.Size(59, 16);
             this.rdoUart1Disable.TabIndex = 2;
@@ -1954,7 +1954,7 @@ namespace IRTU
             // rdoUart1Databit7
             // 
             this.rdoUart1Databit7.AutoSize = true;
-            this.rdoUart1Databit7.Location = new System.Drawing.Point(225, 5);
+            this.rdoUart1Databit7.Location = new System.Drawing.Point(206, 5);
             this.rdoUart1Databit7.Name = "rdoUart1Databit7";
             this.rdoUart1Databit7.Size = new System.Drawing.Size(29, 16);
             this.rdoUart1Databit7.TabIndex = 2;
@@ -1994,7 +1994,7 @@ namespace IRTU
             // rdoUart1Odd
             // 
             this.rdoUart1Odd.AutoSize = true;
-            this.rdoUart1Odd.Location = new System.Drawing.Point(225, 5);
+            this.rdoUart1Odd.Location = new System.Drawing.Point(224, 5);
             this.rdoUart1Odd.Name = "rdoUart1Odd";
             this.rdoUart1Odd.Size = new System.Drawing.Size(41, 16);
             this.rdoUart1Odd.TabIndex = 2;
@@ -2004,7 +2004,7 @@ namespace IRTU
             // rdoUart1Even
             // 
             this.rdoUart1Even.AutoSize = true;
-            this.rdoUart1Even.Location = new System.Drawing.Point(285, 5);
+            this.rdoUart1Even.Location = new System.Drawing.Point(277, 5);
             this.rdoUart1Even.Name = "rdoUart1Even";
             this.rdoUart1Even.Size = new System.Drawing.Size(47, 16);
             this.rdoUart1Even.TabIndex = 3;
@@ -2043,7 +2043,7 @@ namespace IRTU
             // rdoUart1Stop2
             // 
             this.rdoUart1Stop2.AutoSize = true;
-            this.rdoUart1Stop2.Location = new System.Drawing.Point(225, 5);
+            this.rdoUart1Stop2.Location = new System.Drawing.Point(206, 5);
             this.rdoUart1Stop2.Name = "rdoUart1Stop2";
             this.rdoUart1Stop2.Size = new System.Drawing.Size(29, 16);
             this.rdoUart1Stop2.TabIndex = 2;
@@ -2122,7 +2122,7 @@ namespace IRTU
             // rdoUart2Disable
             // 
             this.rdoUart2Disable.AutoSize = true;
-            this.rdoUart2Disable.Location = new System.Drawing.Point(225, 5);
+            this.rdoUart2Disable.Location = new System.Drawing.Point(224, 5);
             this.rdoUart2Disable.Name = "rdoUart2Disable";
             this.rdoUart2Disable.Size = new System.Drawing.Size(59, 16);
             this.rdoUart2Disable.TabIndex = 2;
@@ -2201,7 +2201,7 @@ namespace IRTU
             // rdoUart2Databit7
             // 
             this.rdoUart2Databit7.AutoSize = true;
-            this.rdoUart2Databit7.Location = new System.Drawing.Point(225, 5);
+            this.rdoUart2Databit7.Location = new System.Drawing.Point(206, 5);
             this.rdoUart2Databit7.Name = "rdoUart2Databit7";
             this.rdoUart2Databit7.Size = new System.Drawing.Size(29, 16);
             this.rdoUart2Databit7.TabIndex = 2;
@@ -2241,7 +2241,7 @@ namespace IRTU
             // rdoUart2Odd
             // 
             this.rdoUart2Odd.AutoSize = true;
-            this.rdoUart2Odd.Location = new System.Drawing.Point(225, 5);
+            this.rdoUart2Odd.Location = new System.Drawing.Point(224, 5);
             this.rdoUart2Odd.Name = "rdoUart2Odd";
             this.rdoUart2Odd.Size = new System.Drawing.Size(41, 16);
             this.rdoUart2Odd.TabIndex = 2;
@@ -2251,7 +2251,7 @@ namespace IRTU
             // rdoUart2Even
             // 
             this.rdoUart2Even.AutoSize = true;
-            this.rdoUart2Even.Location = new System.Drawing.Point(285, 5);
+            this.rdoUart2Even.Location = new System.Drawing.Point(277, 5);
             this.rdoUart2Even.Name = "rdoUart2Even";
             this.rdoUart2Even.Size = new System.Drawing.Size(47, 16);
             this.rdoUart2Even.TabIndex = 3;
@@ -2290,7 +2290,7 @@ namespace IRTU
             // rdoUart2Stop2
             // 
             this.rdoUart2Stop2.AutoSize = true;
-            this.rdoUart2Stop2.Location = new System.Drawing.Point(225, 5);
+            this.rdoUart2Stop2.Location = new System.Drawing.Point(206, 5);
             this.rdoUart2Stop2.Name = "rdoUart2Stop2";
             this.rdoUart2Stop2.Size = new System.Drawing.Size(29, 16);
             this.rdoUart2Stop2.TabIndex = 2;
@@ -2417,7 +2417,7 @@ namespace IRTU
             // rdoNetPortDisable
             // 
             this.rdoNetPortDisable.AutoSize = true;
-            this.rdoNetPortDisable.Location = new System.Drawing.Point(225, 5);
+            this.rdoNetPortDisable.Location = new System.Drawing.Point(224, 5);
             this.rdoNetPortDisable.Name = "rdoNetPortDisable";
             this.rdoNetPortDisable.Size = new System.Drawing.Size(59, 16);
             this.rdoNetPortDisable.TabIndex = 2;
@@ -2604,7 +2604,7 @@ namespace IRTU
             // rdoHttpSubmitParam
             // 
             this.rdoHttpSubmitParam.AutoSize = true;
-            this.rdoHttpSubmitParam.Location = new System.Drawing.Point(225, 5);
+            this.rdoHttpSubmitParam.Location = new System.Drawing.Point(224, 5);
             this.rdoHttpSubmitParam.Name = "rdoHttpSubmitParam";
             this.rdoHttpSubmitParam.Size = new System.Drawing.Size(53, 16);
             this.rdoHttpSubmitParam.TabIndex = 2;
@@ -2656,7 +2656,7 @@ namespace IRTU
             // rdoHttpType2
             // 
             this.rdoHttpType2.AutoSize = true;
-            this.rdoHttpType2.Location = new System.Drawing.Point(225, 5);
+            this.rdoHttpType2.Location = new System.Drawing.Point(206, 5);
             this.rdoHttpType2.Name = "rdoHttpType2";
             this.rdoHttpType2.Size = new System.Drawing.Size(29, 16);
             this.rdoHttpType2.TabIndex = 2;
@@ -2667,7 +2667,7 @@ namespace IRTU
             // rdoHttpType3
             // 
             this.rdoHttpType3.AutoSize = true;
-            this.rdoHttpType3.Location = new System.Drawing.Point(285, 5);
+            this.rdoHttpType3.Location = new System.Drawing.Point(247, 5);
             this.rdoHttpType3.Name = "rdoHttpType3";
             this.rdoHttpType3.Size = new System.Drawing.Size(29, 16);
             this.rdoHttpType3.TabIndex = 3;
@@ -2790,7 +2790,7 @@ namespace IRTU
             // choHttpHead
             // 
             this.choHttpHead.AutoSize = true;
-            this.choHttpHead.Location = new System.Drawing.Point(225, 5);
+            this.choHttpHead.Location = new System.Drawing.Point(224, 5);
             this.choHttpHead.Name = "choHttpHead";
             this.choHttpHead.Size = new System.Drawing.Size(47, 16);
             this.choHttpHead.TabIndex = 2;
@@ -2801,7 +2801,7 @@ namespace IRTU
             // choHttpBody
             // 
             this.choHttpBody.AutoSize = true;
-            this.choHttpBody.Location = new System.Drawing.Point(285, 5);
+            this.choHttpBody.Location = new System.Drawing.Point(283, 5);
             this.choHttpBody.Name = "choHttpBody";
             this.choHttpBody.Size = new System.Drawing.Size(47, 16);
             this.choHttpBody.TabIndex = 3;
