@@ -120,7 +120,7 @@ namespace IRTU.Tests
         [Fact]
         public void FullConfigurationSurvivesReadThenWrite()
         {
-            var full = JObject.Parse(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "full-config.json")));
+            var full = FullConfig();
             var withAuth = (JObject)full.DeepClone();
             withAuth["apn"] = new JArray();
             withAuth["auth"] = new JArray("2", "ctnb", "认证用户", "认证密码");
@@ -133,13 +133,10 @@ namespace IRTU.Tests
                 Assert.Contains("写入配置信息成功", Assert.Single(Click(form, "TsvntWriteData_Click")));
                 AssertStored(config);
 
-                Control<TabControl>("tabControl1").SelectedTab = Control<TabPage>("tabPage3");
-                Application.DoEvents();
                 var channels = Control<TabControl>("tabNetPortPram");
                 for (int i = 0; i < channels.TabCount; i++)
                 {
-                    channels.SelectedIndex = i;
-                    Application.DoEvents();
+                    ShowChannel(i);
                     Assert.Same(channels.SelectedTab, Control<Panel>("pnlSoketPort").Parent);
                 }
                 channels.SelectedIndex = 0;
@@ -151,17 +148,30 @@ namespace IRTU.Tests
         [Fact]
         public void AliYunCleanSessionChoiceIsWritten()
         {
-            var full = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "full-config.json"));
             device.OpenPort();
-            device.Send("config,writeconfig," + JObject.Parse(full).ToString(Formatting.None));
+            device.Send("config,writeconfig," + FullConfig().ToString(Formatting.None));
             Click(form, "TsvntReadData_Click");
-            Control<TabControl>("tabControl1").SelectedTab = Control<TabPage>("tabPage3");
-            Application.DoEvents();
-            Control<TabControl>("tabNetPortPram").SelectedIndex = 4;
-            Application.DoEvents();
+            ShowChannel(4);
             Control<RadioButton>("rdoAliCleanSession1").Checked = true;
             Click(form, "TsvntWriteData_Click");
             Assert.Equal(1, (int)JObject.Parse(device.Send("config,readconfig"))["conf"][4][9]);
+        }
+
+        private static JObject FullConfig()
+        {
+            return JObject.Parse(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "full-config.json")));
+        }
+
+        /// <summary>
+        /// Opens a channel tab as a user does; Mono raises the channel tab's event only once the
+        /// channel page is shown.
+        /// </summary>
+        private void ShowChannel(int index)
+        {
+            Control<TabControl>("tabControl1").SelectedTab = Control<TabPage>("tabPage3");
+            Application.DoEvents();
+            Control<TabControl>("tabNetPortPram").SelectedIndex = index;
+            Application.DoEvents();
         }
 
         private void AssertStored(JObject expected)
