@@ -100,15 +100,18 @@ namespace IRTU
 
         /// <summary>
         /// Waits the given number of milliseconds while still pumping UI messages, so the form
-        /// keeps repainting during the wait.
+        /// keeps repainting during the wait. The port button is disabled meanwhile, so the port
+        /// cannot be closed under a job that still reads its reply after the wait.
         /// </summary>
         private void TimeDelay(int milliSecond)
         {
+            tsbntOpenSerailPort.Enabled = false;
             int start = System.Environment.TickCount;
             while (Math.Abs(System.Environment.TickCount - start) < milliSecond)//毫秒
             {
                 Application.DoEvents();
             }
+            tsbntOpenSerailPort.Enabled = true;
         }
 
         private void TsvntReadData_Click(object sender, EventArgs e)
@@ -166,8 +169,9 @@ namespace IRTU
 
 
                 // The text from the first "{" to the last "}" is kept. A missing brace or reversed
-                // braces make Substring throw, and an invalid body makes Parse throw; both end in
-                // the catch.
+                // braces make Substring throw, an invalid body makes Parse throw, and values that
+                // do not fit Rootobject make DeserializeObject throw; all end in the catch.
+                Rootobject readJsonData;
                 try
                 {
                     //截取字符串
@@ -175,6 +179,7 @@ namespace IRTU
                     // The result is used only as a check that the text is valid JSON before
                     // deserializing.
                     var jo = JObject.Parse(strData);
+                    readJsonData = JsonConvert.DeserializeObject<Rootobject>(strData);
                 }
                 catch (Exception e)
                 {
@@ -186,8 +191,6 @@ namespace IRTU
                     MessageBox.Show("读取配置信息失败，未得到正确的Json结构，请检查配置信息格式是否正确", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-
-                Rootobject readJsonData = JsonConvert.DeserializeObject<Rootobject>(strData);
 
                 // Each section has its own try, so a failure in one section is logged and the
                 // later sections are still loaded.
@@ -287,6 +290,7 @@ namespace IRTU
             }
             else
             {
+                rabntHandshake.Enabled = true;
                 LogDataShow_Method("读取配置信息响应超时...读取配置信息没有信息返回");
                 MessageBox.Show("读取配置信息响应超时...", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }

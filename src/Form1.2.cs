@@ -23,7 +23,7 @@ namespace IRTU
                 // ReSharper disable once PossibleNullReferenceException
                 ResourceManager resourceManager = new ResourceManager(GetType().Namespace + ".Properties.Resources",
                     Assembly.GetExecutingAssembly());
-                return Assembly.Load((byte[]) resourceManager.GetObject(resourceName));
+                return resourceManager.GetObject(resourceName) is byte[] assembly ? Assembly.Load(assembly) : null;
             }
         }
 
@@ -153,7 +153,7 @@ namespace IRTU
                         try
                         {
                             var exename = "iRTU ConfigTool_" + vData + ".exe";
-                            web.DownloadFile("http://update.example/irtu/irtu.exe", exename);
+                            web.DownloadFile("http://update.example/irtu/irtu.exe", Application.StartupPath + "/" + exename);
                             MessageBox.Show(@"更新成功!", @"提示信息");
                             System.Diagnostics.Process.Start(Application.StartupPath + "/" + exename);
                             TimeDelay(2000);

@@ -440,7 +440,7 @@ namespace IRTU
                         try
                         {
                             string fileName = "iRTU ConfigTool_" + oldVer + ".exe";
-                            wc.DownloadFile("http://update.example/irtu/irtu.exe", fileName);
+                            wc.DownloadFile("http://update.example/irtu/irtu.exe", Application.StartupPath + "/" + fileName);
                             MessageBox.Show("更新成功!", "提示信息", MessageBoxButtons.OK);
                             System.Diagnostics.Process.Start(Application.StartupPath + "/" + fileName);
                             TimeDelay(2000);
@@ -460,6 +460,7 @@ namespace IRTU
             }
             catch (Exception)
             {
+                MessageBox.Show("检测更新失败,请检查网络环境!", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -517,7 +518,7 @@ namespace IRTU
                     this.serialPort.Write("rrpc,getver\r\n");
                     TimeDelay(1000);
                     string verRs = this.serialPort.ReadExisting();
-                    if (verRs.IndexOf("getver") > 0)
+                    if (verRs.IndexOf("getver") > 0 && verRs.Split(',').Length > 2)
                     {
                         hardwareVersion = verRs.Split(',')[2];
                         isVerFlg = true;
@@ -532,7 +533,7 @@ namespace IRTU
                     this.serialPort.Write("rrpc,getimei\r\n");
                     TimeDelay(1000);
                     string rs = this.serialPort.ReadExisting();
-                    if (rs.IndexOf("getimei") > 0)
+                    if (rs.IndexOf("getimei") > 0 && rs.Split(',').Length > 2)
                     {
                         imei = rs.Split(',')[2];
                         isIMEIFlg = true;

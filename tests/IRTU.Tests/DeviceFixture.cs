@@ -17,7 +17,7 @@ namespace IRTU.Tests
     {
         public const string Version = "2.1.5";
         public const string Imei = "861234567890123";
-        private const string DevicePty = "/tmp/irtu-test-device";
+        public const string DevicePty = "/tmp/irtu-test-device";
         private readonly Process socat;
         private Process device;
         public readonly Form1 Form;

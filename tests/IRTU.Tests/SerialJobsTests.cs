@@ -97,6 +97,43 @@ namespace IRTU.Tests
             Assert.Equal("OK", device.Send("config,writeconfig,[1,2]"));
             Assert.Contains("未得到正确的Json结构", Assert.Single(Click(form, "TsvntReadData_Click")));
             Assert.False(Control<ToolStripButton>("tsvntWriteData").Enabled);
+            Assert.Equal("OK", device.Send("config,writeconfig,{\"fota\":\"on\"}"));
+            Assert.Contains("未得到正确的Json结构", Assert.Single(Click(form, "TsvntReadData_Click")));
+        }
+
+        [Fact]
+        public void HandshakeFailsWhenTheDeviceOnlyEchoes()
+        {
+            device.OpenPort();
+            device.StopDevice();
+            var echo = Run("socat", DeviceFixture.DevicePty + ",raw,echo=0 PIPE");
+            try
+            {
+                Assert.Contains("握手失败", Assert.Single(Click(form, "rabntHandshake_Click")));
+            }
+            finally
+            {
+                echo.Kill();
+                echo.WaitForExit();
+                device.StartDevice();
+            }
+        }
+
+        [Fact]
+        public void PortCannotBeClosedWhileAJobWaits()
+        {
+            device.OpenPort();
+            var button = Control<ToolStripButton>("tsbntOpenSerailPort");
+            var user = new Timer { Interval = 1000 };
+            user.Tick += (s, e) =>
+            {
+                user.Stop();
+                if (button.Enabled) Invoke(form, "TsbntOpenSerailPort_Click");
+            };
+            user.Start();
+            Click(form, "TsvntReadData_Click");
+            Assert.True(Control<SerialPort>("serialPort").IsOpen);
+            Assert.True(button.Enabled);
         }
 
         [Fact]
