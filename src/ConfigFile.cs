@@ -30,7 +30,7 @@ namespace IRTU
                     if (data.IndexOf("=") > -1)
                     {
                         string[] dataArray;
-                        dataArray = data.Split('=');
+                        dataArray = data.Split(new[] { '=' }, 2);
                         switch (dataArray[0])
                         {
                             case "URL":
@@ -81,7 +81,7 @@ namespace IRTU
             {
                 lines.Add(key + "=" + value + "");
             }
-            StreamWriter txtWriter = new StreamWriter(CONFIG_PATH, false, Encoding.GetEncoding("GB2312")); //若文件存在，且可写入，替换原文件
+            StreamWriter txtWriter = new StreamWriter(CONFIG_PATH, false, Encoding.UTF8); //若文件存在，且可写入，替换原文件
             foreach (string line in lines)
             {
                 txtWriter.WriteLine(line);

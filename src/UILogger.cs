@@ -36,7 +36,7 @@ namespace IRTU
             textField.SelectionColor = color;
             textField.AppendText(message);
             textField.SelectionColor = textField.ForeColor;
-            LogFiles.allDataInsert("*** [" + DateTime.Now.ToString("yyyy/MM/dd hh:mm:ss") + "]" + message);
+            LogFiles.allDataInsert("*** [" + DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "]" + message);
         }
 
 

@@ -84,7 +84,7 @@ namespace IRTU
             Program.panelWarningADC.Controls.Add(pnlAdc);
 
             int x = Program.panelWarningADC.Size.Width - 15;
-            int y = Program.bntWarningGpioAdd.Location.Y + 40;
+            int y = Program.bntWarningADCAdd.Location.Y + 40;
             foreach (Control control in Program.panelWarningADC.Controls)
             {
                 y += control.Size.Height - 26;
@@ -111,7 +111,7 @@ namespace IRTU
             Program.panelWarningCC.Controls.Add(pnlVbatt);
 
             int x = Program.panelWarningCC.Size.Width - 15;
-            int y = Program.bntWarningGpioAdd.Location.Y + 40;
+            int y = Program.bntWarningCCAdd.Location.Y + 40;
             foreach (Control control in Program.panelWarningCC.Controls)
             {
                 y += control.Size.Height - 26;
