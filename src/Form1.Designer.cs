@@ -8,7 +8,7 @@ namespace IRTU
 {
     public partial class Form1
     {
-        private void InitializeComponentPart5() {
+        private void InitializeChannelTabsAutoCmdGpioGps() {
             // 
             // label85
             // 

@@ -5,7 +5,7 @@ namespace IRTU
 {
     public partial class Form1 : Form
     {
-        private void InitializeComponentPart6()
+        private void InitializeDataFlowWarningTaskPages()
         {
             this.txtGPSGatherTime.KeyPress += new KeyPressEventHandler(this.TxtNunber_KeyPress);
 

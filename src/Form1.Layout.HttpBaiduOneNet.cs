@@ -11,7 +11,7 @@ namespace IRTU
         /// <summary>
         /// Lays out HTTP, Baidu and OneNET panels; both cloud panels start hidden.
         /// </summary>
-        void InitializeComponentPart3() 
+        void InitializeHttpBaiduOneNetPanels() 
         {
             #region tab HTTP - 详细设置 - Timeout - 请求URL - 提示
             this.txtHttpTimeOut.Name = "txtHttpTimeOut";

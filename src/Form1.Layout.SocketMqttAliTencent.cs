@@ -11,7 +11,7 @@ namespace IRTU
         /// Link pages share one position and size, so their Visible settings decide which one
         /// shows.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeSocketMqttAliTencentPanels()
         {
             this.label101.AutoSize = true;
             this.label101.Location = new System.Drawing.Point(5, 5);

@@ -24,7 +24,7 @@ namespace IRTU
         /// Sets up the task page, toolbar and log pane, then resumes layout on each container and
         /// ends splitContainer1 init before the form's final layout pass.
         /// </summary>
-        private void InitializeComponentPart7()
+        private void InitializeToolbarAndLog()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.panel164.MaximumSize = new System.Drawing.Size(622, 600);
@@ -312,7 +312,7 @@ namespace IRTU
             this.tsbFactorySet.Name = "tsbFactorySet";
             this.tsbFactorySet.Size = new System.Drawing.Size(88, 22);
             this.tsbFactorySet.Text = "格式化配置";
-            this.tsbFactorySet.Click += new System.EventHandler(this.ToolStripButton5_Click);
+            this.tsbFactorySet.Click += new System.EventHandler(this.TsbFactorySet_Click);
             // 
             // tsLogMode
             // 

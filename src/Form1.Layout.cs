@@ -1145,20 +1145,20 @@ namespace IRTU
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).BeginInit();
             this.splitContainer1.SuspendLayout();
             this.SuspendLayout();
-            this.InitializeComponentPart1();
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
+            this.InitializeBasicAndSerialPages();
+            this.InitializeChannelPage();
+            this.InitializeHttpBaiduOneNetPanels();
+            this.InitializeSocketMqttAliTencentPanels();
+            this.InitializeChannelTabsAutoCmdGpioGps();
+            this.InitializeDataFlowWarningTaskPages();
+            this.InitializeToolbarAndLog();
         }
 
         /// <summary>
         /// Lays out the main tab control with its nine pages, the basic parameters page and the
         /// serial page.
         /// </summary>
-        private void InitializeComponentPart1()
+        private void InitializeBasicAndSerialPages()
         {
             #region tabControl1
             // 
@@ -2340,7 +2340,7 @@ namespace IRTU
         /// Lays out the channel page: the channel tabs, the shared channel panel with its enable
         /// and protocol choices, and the HTTP panel.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeChannelPage()
         {
             #region tab 网络通道
             // 

@@ -227,7 +227,7 @@ namespace IRTU
             frmabout.ShowDialog();
         }
 
-        private void ToolStripButton5_Click(object sender, EventArgs e)
+        private void TsbFactorySet_Click(object sender, EventArgs e)
         {
             if (this.serialPort.IsOpen)
             {

@@ -71,7 +71,7 @@ namespace IRTU.Tests
         {
             device.OpenPort();
             device.Send("config,writeconfig,{\"param_ver\":\"9\"}");
-            Assert.Contains("格式iRTU设置成功", Assert.Single(Click(form, "ToolStripButton5_Click")));
+            Assert.Contains("格式iRTU设置成功", Assert.Single(Click(form, "TsbFactorySet_Click")));
             Assert.Equal("1", (string)JObject.Parse(device.Send("config,readconfig"))["param_ver"]);
             Click(form, "TsvntReadData_Click");
             Assert.Equal("1", Control<TextBox>("txtParamVer").Text);
@@ -81,7 +81,7 @@ namespace IRTU.Tests
         public void HandlersWarnWhenThePortIsClosed()
         {
             device.ClosePort();
-            foreach (var handler in new[] { "TsvntReadData_Click", "TsvntWriteData_Click", "ToolStripButton5_Click" })
+            foreach (var handler in new[] { "TsvntReadData_Click", "TsvntWriteData_Click", "TsbFactorySet_Click" })
             {
                 Assert.Contains("配置串口未打开", Assert.Single(Click(form, handler)));
             }
@@ -146,7 +146,7 @@ namespace IRTU.Tests
                 Assert.Contains("握手失败", Assert.Single(Click(form, "rabntHandshake_Click")));
                 Assert.Contains("响应超时", Assert.Single(Click(form, "TsvntReadData_Click")));
                 Assert.Contains("写入配置信息失败", Assert.Single(Click(form, "TsvntWriteData_Click")));
-                Assert.Contains("格式化iRTU失败", Assert.Single(Click(form, "ToolStripButton5_Click")));
+                Assert.Contains("格式化iRTU失败", Assert.Single(Click(form, "TsbFactorySet_Click")));
             }
             finally
             {
