@@ -9,7 +9,7 @@ namespace IRTU
     {
         public static string getServerDataStream(string data)
         {
-            Object isDate =  Program.COM_DATA_INFO.Date as Object;
+            Object isDate = Program.COM_DATA_INFO.Date;
             int hour = -1;
 
 

@@ -410,25 +410,25 @@ namespace IRTU
             //网络协议
             switch (socketPort.PortType[tabNetPortPram.SelectedIndex])
             {
-                case 0:
+                case (int) PortType.HTTP:
                     rdoHTTP.Checked = true;
                     break;
-                case 1:
+                case (int) PortType.Socket:
                     rdoSocket.Checked = true;
                     break;
-                case 2:
+                case (int) PortType.MQTT:
                     rdoMQTT.Checked = true;
                     break;
-                case 3:
+                case (int) PortType.OneNet:
                     rdoOneNet.Checked = true;
                     break;
-                case 4:
+                case (int) PortType.AliYun:
                     rdoAliYun.Checked = true;
                     break;
-                case 5:
+                case (int) PortType.BdIot:
                     rdioBaiduYun.Checked = true;
                     break;
-                case 6:
+                case (int) PortType.TxIot:
                     rdoTencent.Checked = true;
                     break;
             }

@@ -358,7 +358,7 @@ namespace IRTU
             socketPort.PortType = new int[7];
             for (var i = 0; i < 7; i++)
             {
-                socketPort.PortType[i] = 1;
+                socketPort.PortType[i] = (int) PortType.Socket;
             }
 
             socketPort.Protocols = new string[7];

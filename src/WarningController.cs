@@ -33,13 +33,10 @@ namespace IRTU
             //
             // bntWarningGpioDel
             //
-            bntWarningGpioDel.BackColor = System.Drawing.Color.FromArgb(
-             ((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
-            bntWarningGpioDel.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(
-            ((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
+            bntWarningGpioDel.BackColor = System.Drawing.Color.FromArgb(255, 128, 128);
+            bntWarningGpioDel.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(255, 128, 128);
             bntWarningGpioDel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            bntWarningGpioDel.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(
-            ((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
+            bntWarningGpioDel.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(255, 128, 128);
             bntWarningGpioDel.ForeColor = System.Drawing.SystemColors.Window;
             bntWarningGpioDel.Location = new System.Drawing.Point(345, 5);
             bntWarningGpioDel.Name = "bntWarningGpioDel";
